@@ -1,5 +1,6 @@
 using System;
 using System.IO.Ports;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 using static DraraTec.Tests.Harness;
@@ -55,6 +56,16 @@ namespace DraraTec.Tests
         }
 
         [Fact]
+        public void AFrameTheCameraDoesNotAnswerGivesAnEmptyReplyAfterTheTimeout()
+        {
+            int mark = this.camera.Count;
+            object[] arguments = { "090106011500000100", 9, null, 300 };
+            typeof(FormMain).GetMethod("WriteToSerialPort_WaitUntilReply", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this.form, arguments);
+            Assert.Equal(new[] { string.Empty }, arguments[2]);
+            Assert.Equal(new[] { "bad sum 09 01 06 01 15 00 00 01 00" }, this.camera.WaitFor("bad sum", mark));
+        }
+
+        [Fact]
         public void BrightnessReachesItsRegister()
         {
             int mark = this.camera.Count;
@@ -66,12 +77,14 @@ namespace DraraTec.Tests
         public void ShutterSpeedGoesToTheRegisterOfTheExposureMode()
         {
             Get<RadioButton>(this.form, "radioButton_ExposureMode_Gain").PerformClick();
+            this.camera.WaitFor("write 15/0000 = 00", 0);
             int mark = this.camera.Count;
             Get<RadioButton>(this.form, "radioButton_Shutter_1f500").PerformClick();
             Assert.Equal(new[] { "read 15/0000 -> 00", "read 15/0032 -> 0a", "write 15/0032 = 14", "write 15/0033 = 00" },
                 this.camera.WaitFor("write 15/0033", mark));
 
             Get<RadioButton>(this.form, "radioButton_ExposureMode_Manual").PerformClick();
+            this.camera.WaitFor("write 15/0000 = 04", mark);
             mark = this.camera.Count;
             Get<RadioButton>(this.form, "radioButton_Shutter_1f100").PerformClick();
             Assert.Equal(new[] { "read 15/0000 -> 04", "read 15/0032 -> 14", "write 15/007a = 64", "write 15/007b = 00" },
