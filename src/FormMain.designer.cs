@@ -275,8 +275,8 @@ namespace DraraTec
             }
             else if (this.numericUpDown_Saturation.Value == 144)
             {
-                //"090106021a0003|95|c4"
-                this.WriteToSerialPort_WaitUntilReply("090106021a000395c4", 9, out this.replyMessage_port1, 1000); // Checksum ok
+                //"090106021a0003|90|bf"
+                this.WriteToSerialPort_WaitUntilReply("090106021a000390bf", 9, out this.replyMessage_port1, 1000); // Checksum ok
             }
             else if (this.numericUpDown_Saturation.Value == 160)
             {
