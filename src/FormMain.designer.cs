@@ -372,15 +372,10 @@ namespace DraraTec
             this.label_TrackBarValue_PrivacyMask_start_X.Text = this.trackBar_PrivacyMask_start_X.Value.ToString().PadLeft(4, '0');
 
             this.getPrivacyMaskSettings_FromControls();
-            string indx = string.Empty;
-            string count = string.Empty;
-            byte lwr = 0;
-            byte upr = 0;
-
             this.setPrivacyMaskAddress(this.tabControl_PrivacyMasks.SelectedIndex);
 
-            lwr = System.Convert.ToByte(this.trackBar_PrivacyMask_start_X.Value & 0xFF);
-            upr = System.Convert.ToByte(this.trackBar_PrivacyMask_start_X.Value >> 8);
+            byte lwr = System.Convert.ToByte(this.trackBar_PrivacyMask_start_X.Value & 0xFF);
+            byte upr = System.Convert.ToByte(this.trackBar_PrivacyMask_start_X.Value >> 8);
 
 
             this.SetRegister(0x21, 0x00, address_startH_Lower, lwr);
@@ -392,15 +387,10 @@ namespace DraraTec
             this.label_TrackBarValue_PrivacyMask_start_Y.Text = this.trackBar_PrivacyMask_start_Y.Value.ToString().PadLeft(4, '0');
 
             this.getPrivacyMaskSettings_FromControls();
-            string indx = string.Empty;
-            string count = string.Empty;
-            byte lwr = 0;
-            byte upr = 0;
-
             this.setPrivacyMaskAddress(this.tabControl_PrivacyMasks.SelectedIndex);
 
-            lwr = System.Convert.ToByte(this.trackBar_PrivacyMask_start_Y.Value & 0xFF);
-            upr = System.Convert.ToByte(this.trackBar_PrivacyMask_start_Y.Value >> 8);
+            byte lwr = System.Convert.ToByte(this.trackBar_PrivacyMask_start_Y.Value & 0xFF);
+            byte upr = System.Convert.ToByte(this.trackBar_PrivacyMask_start_Y.Value >> 8);
 
             this.SetRegister(0x21, 0x00, address_startV_Lower, lwr);
             this.SetRegister(0x21, 0x00, address_startV_Higher, upr);
@@ -411,15 +401,10 @@ namespace DraraTec
             this.label_TrackBarValue_PrivacyMask_end_X.Text = this.trackBar_PrivacyMask_end_X.Value.ToString().PadLeft(4, '0');
 
             this.getPrivacyMaskSettings_FromControls();
-            string indx = string.Empty;
-            string count = string.Empty;
-            byte lwr = 0;
-            byte upr = 0;
-
             this.setPrivacyMaskAddress(this.tabControl_PrivacyMasks.SelectedIndex);
 
-            lwr = System.Convert.ToByte(this.trackBar_PrivacyMask_end_X.Value & 0xFF);
-            upr = System.Convert.ToByte(this.trackBar_PrivacyMask_end_X.Value >> 8);
+            byte lwr = System.Convert.ToByte(this.trackBar_PrivacyMask_end_X.Value & 0xFF);
+            byte upr = System.Convert.ToByte(this.trackBar_PrivacyMask_end_X.Value >> 8);
 
             this.SetRegister(0x21, 0x00, address_endH_Lower, lwr);
             this.SetRegister(0x21, 0x00, address_endH_Higher, upr);
@@ -430,15 +415,10 @@ namespace DraraTec
             this.label_TrackBarValue_PrivacyMask_end_Y.Text = this.trackBar_PrivacyMask_end_Y.Value.ToString().PadLeft(4, '0');
 
             this.getPrivacyMaskSettings_FromControls();
-            string indx = string.Empty;
-            string count = string.Empty;
-            byte lwr = 0;
-            byte upr = 0;
-
             this.setPrivacyMaskAddress(this.tabControl_PrivacyMasks.SelectedIndex);
 
-            lwr = System.Convert.ToByte(this.trackBar_PrivacyMask_end_Y.Value & 0xFF);
-            upr = System.Convert.ToByte(this.trackBar_PrivacyMask_end_Y.Value >> 8);
+            byte lwr = System.Convert.ToByte(this.trackBar_PrivacyMask_end_Y.Value & 0xFF);
+            byte upr = System.Convert.ToByte(this.trackBar_PrivacyMask_end_Y.Value >> 8);
 
             this.SetRegister(0x21, 0x00, address_endV_Lower, lwr);
             this.SetRegister(0x21, 0x00, address_endV_Higher, upr);
