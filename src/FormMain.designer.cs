@@ -801,16 +801,12 @@ namespace DraraTec
 
         private void SetRegister(byte category, byte offsetH, byte offsetL, byte data)
         {
-            string sendCmd = string.Empty;
-            sendCmd = "09010602";
-
-            string CRC_Temp = string.Empty;
-            string CRC = string.Empty;
+            string sendCmd = "09010602";
 
             sendCmd = sendCmd + category.ToString("X2") + offsetH.ToString("X2") + offsetL.ToString("X2") + data.ToString("X2");
 
-            CRC_Temp = Convert.ToString(0x12 + category + offsetH + offsetL + data, 16);
-            CRC = CRC_Temp.Substring(CRC_Temp.Length - 2, 2);
+            string CRC_Temp = Convert.ToString(0x12 + category + offsetH + offsetL + data, 16);
+            string CRC = CRC_Temp.Substring(CRC_Temp.Length - 2, 2);
             sendCmd = sendCmd + CRC.ToUpper();
 
             this.WriteToSerialPort_WaitUntilReply(sendCmd, sendCmd.Length / 2, out this.replyMessage_port1, 1000);
@@ -818,16 +814,12 @@ namespace DraraTec
 
         private void SetROM(byte romAddressH, byte romAddressL, byte data)
         {
-            string sendCmd = string.Empty;
-            sendCmd = "08010504";
-
-            string CRC_Temp = string.Empty;
-            string CRC = string.Empty;
+            string sendCmd = "08010504";
 
             sendCmd = sendCmd + romAddressH.ToString("X2") + romAddressL.ToString("X2") + data.ToString("X2");
 
-            CRC_Temp = Convert.ToString(0x12 + romAddressH + romAddressL + data, 16);
-            CRC = CRC_Temp.Substring(CRC_Temp.Length - 2, 2);
+            string CRC_Temp = Convert.ToString(0x12 + romAddressH + romAddressL + data, 16);
+            string CRC = CRC_Temp.Substring(CRC_Temp.Length - 2, 2);
             sendCmd = sendCmd + CRC.ToUpper();
 
             this.WriteToSerialPort_WaitUntilReply(sendCmd, sendCmd.Length / 2, out this.replyMessage_port1, 1000);
@@ -839,16 +831,12 @@ namespace DraraTec
 
         private void GetRegister(byte category, byte romAddressH, byte romAddressL, out string registerValue)
         {
-            string sendCmd = string.Empty;
-            sendCmd = "09010601";
-
-            string CRC_Temp = string.Empty;
-            string CRC = string.Empty;
+            string sendCmd = "09010601";
 
             sendCmd = sendCmd + category.ToString("X2") + romAddressH.ToString("X2") + romAddressL.ToString("X2") + "01";
 
-            CRC_Temp = Convert.ToString(0x11 + category + romAddressH + romAddressL + 0x01, 16);
-            CRC = CRC_Temp.Substring(CRC_Temp.Length - 2, 2);
+            string CRC_Temp = Convert.ToString(0x11 + category + romAddressH + romAddressL + 0x01, 16);
+            string CRC = CRC_Temp.Substring(CRC_Temp.Length - 2, 2);
             sendCmd = sendCmd + CRC.ToUpper();
 
             this.WriteToSerialPort_WaitUntilReply(sendCmd, sendCmd.Length / 2, out this.replyMessage_port1, 1000);
