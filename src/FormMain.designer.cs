@@ -829,13 +829,13 @@ namespace DraraTec
         {
         }
 
-        private void GetRegister(byte category, byte romAddressH, byte romAddressL, out string registerValue)
+        private void GetRegister(byte category, byte offsetH, byte offsetL, out string registerValue)
         {
             string sendCmd = "09010601";
 
-            sendCmd = sendCmd + category.ToString("X2") + romAddressH.ToString("X2") + romAddressL.ToString("X2") + "01";
+            sendCmd = sendCmd + category.ToString("X2") + offsetH.ToString("X2") + offsetL.ToString("X2") + "01";
 
-            string CRC_Temp = Convert.ToString(0x11 + category + romAddressH + romAddressL + 0x01, 16);
+            string CRC_Temp = Convert.ToString(0x11 + category + offsetH + offsetL + 0x01, 16);
             string CRC = CRC_Temp.Substring(CRC_Temp.Length - 2, 2);
             sendCmd = sendCmd + CRC.ToUpper();
 
