@@ -142,8 +142,7 @@ namespace DraraTec
             string[] portNames = SerialPort.GetPortNames();
             for (int i = 0; i < portNames.Length; i++)
             {
-                string str = portNames[i];
-                this.comboBox_portSetting_Commport.Items.Add(str);
+                this.comboBox_portSetting_Commport.Items.Add(portNames[i]);
             }
             // The adapter wraps the combo's own item list, so sorting it reorders the items shown
             // in the combo.
@@ -180,8 +179,7 @@ namespace DraraTec
                 string[] portNames = SerialPort.GetPortNames();
                 for (int i = 0; i < portNames.Length; i++)
                 {
-                    string str = portNames[i];
-                    this.comboBox_portSetting_Commport.Items.Add(str);
+                    this.comboBox_portSetting_Commport.Items.Add(portNames[i]);
                 }
                 System.Collections.ArrayList arrayList = System.Collections.ArrayList.Adapter(this.comboBox_portSetting_Commport.Items);
                 arrayList.Sort();
@@ -198,8 +196,7 @@ namespace DraraTec
                 string[] portNames = SerialPort.GetPortNames();
                 for (int i = 0; i < portNames.Length; i++)
                 {
-                    string str2 = portNames[i];
-                    this.comboBox_portSetting_port2.Items.Add(str2);
+                    this.comboBox_portSetting_port2.Items.Add(portNames[i]);
                 }
                 System.Collections.ArrayList arrayList2 = System.Collections.ArrayList.Adapter(this.comboBox_portSetting_port2.Items);
                 arrayList2.Sort();
@@ -221,8 +218,7 @@ namespace DraraTec
                 string[] portNames = SerialPort.GetPortNames();
                 for (int i = 0; i < portNames.Length; i++)
                 {
-                    string str = portNames[i];
-                    this.comboBox_portSetting_Commport.Items.Add(str);
+                    this.comboBox_portSetting_Commport.Items.Add(portNames[i]);
                 }
                 System.Collections.ArrayList arrayList = System.Collections.ArrayList.Adapter(this.comboBox_portSetting_Commport.Items);
                 arrayList.Sort();
@@ -237,8 +233,7 @@ namespace DraraTec
                 string[] portNames = SerialPort.GetPortNames();
                 for (int i = 0; i < portNames.Length; i++)
                 {
-                    string str2 = portNames[i];
-                    this.comboBox_portSetting_port2.Items.Add(str2);
+                    this.comboBox_portSetting_port2.Items.Add(portNames[i]);
                 }
                 System.Collections.ArrayList arrayList2 = System.Collections.ArrayList.Adapter(this.comboBox_portSetting_port2.Items);
                 arrayList2.Sort();
@@ -276,8 +271,7 @@ namespace DraraTec
                 string[] portNames = SerialPort.GetPortNames();
                 for (int i = 0; i < portNames.Length; i++)
                 {
-                    string str = portNames[i];
-                    this.comboBox_portSetting_port2.Items.Add(str);
+                    this.comboBox_portSetting_port2.Items.Add(portNames[i]);
                 }
                 System.Collections.ArrayList arrayList = System.Collections.ArrayList.Adapter(this.comboBox_portSetting_port2.Items);
                 arrayList.Sort();
@@ -303,8 +297,7 @@ namespace DraraTec
                 string[] portNames = SerialPort.GetPortNames();
                 for (int i = 0; i < portNames.Length; i++)
                 {
-                    string str = portNames[i];
-                    this.comboBox_portSetting_Commport.Items.Add(str);
+                    this.comboBox_portSetting_Commport.Items.Add(portNames[i]);
                 }
                 System.Collections.ArrayList arrayList = System.Collections.ArrayList.Adapter(this.comboBox_portSetting_Commport.Items);
                 arrayList.Sort();
