@@ -146,7 +146,7 @@ namespace DraraTec
             }
             // The adapter wraps the combo's own item list, so sorting it reorders the items shown
             // in the combo.
-            System.Collections.ArrayList arrayList = System.Collections.ArrayList.Adapter(this.comboBox_portSetting_Commport.Items);
+            ArrayList arrayList = ArrayList.Adapter(this.comboBox_portSetting_Commport.Items);
             // This uses the natural-order comparer. The other handlers below sort with the default
             // comparer.
             arrayList.Sort(new FormPortOption.StringComparer());
@@ -181,7 +181,7 @@ namespace DraraTec
                 {
                     this.comboBox_portSetting_Commport.Items.Add(portNames[i]);
                 }
-                System.Collections.ArrayList arrayList = System.Collections.ArrayList.Adapter(this.comboBox_portSetting_Commport.Items);
+                ArrayList arrayList = ArrayList.Adapter(this.comboBox_portSetting_Commport.Items);
                 arrayList.Sort();
                 if (this.comboBox_portSetting_Commport.Items.Contains(this.comboBox_portSetting_port2.SelectedItem))
                 {
@@ -198,7 +198,7 @@ namespace DraraTec
                 {
                     this.comboBox_portSetting_port2.Items.Add(portNames[i]);
                 }
-                System.Collections.ArrayList arrayList2 = System.Collections.ArrayList.Adapter(this.comboBox_portSetting_port2.Items);
+                ArrayList arrayList2 = ArrayList.Adapter(this.comboBox_portSetting_port2.Items);
                 arrayList2.Sort();
                 if (this.comboBox_portSetting_port2.Items.Contains(this.comboBox_portSetting_Commport.SelectedItem))
                 {
@@ -220,7 +220,7 @@ namespace DraraTec
                 {
                     this.comboBox_portSetting_Commport.Items.Add(portNames[i]);
                 }
-                System.Collections.ArrayList arrayList = System.Collections.ArrayList.Adapter(this.comboBox_portSetting_Commport.Items);
+                ArrayList arrayList = ArrayList.Adapter(this.comboBox_portSetting_Commport.Items);
                 arrayList.Sort();
                 if (this.comboBox_portSetting_Commport.Items.Contains(this.comboBox_portSetting_port2.SelectedItem))
                 {
@@ -235,7 +235,7 @@ namespace DraraTec
                 {
                     this.comboBox_portSetting_port2.Items.Add(portNames[i]);
                 }
-                System.Collections.ArrayList arrayList2 = System.Collections.ArrayList.Adapter(this.comboBox_portSetting_port2.Items);
+                ArrayList arrayList2 = ArrayList.Adapter(this.comboBox_portSetting_port2.Items);
                 arrayList2.Sort();
                 if (this.comboBox_portSetting_port2.Items.Contains(this.comboBox_portSetting_Commport.SelectedItem))
                 {
@@ -273,7 +273,7 @@ namespace DraraTec
                 {
                     this.comboBox_portSetting_port2.Items.Add(portNames[i]);
                 }
-                System.Collections.ArrayList arrayList = System.Collections.ArrayList.Adapter(this.comboBox_portSetting_port2.Items);
+                ArrayList arrayList = ArrayList.Adapter(this.comboBox_portSetting_port2.Items);
                 arrayList.Sort();
                 if (this.comboBox_portSetting_port2.Items.Contains(this.comboBox_portSetting_Commport.SelectedItem))
                 {
@@ -299,7 +299,7 @@ namespace DraraTec
                 {
                     this.comboBox_portSetting_Commport.Items.Add(portNames[i]);
                 }
-                System.Collections.ArrayList arrayList = System.Collections.ArrayList.Adapter(this.comboBox_portSetting_Commport.Items);
+                ArrayList arrayList = ArrayList.Adapter(this.comboBox_portSetting_Commport.Items);
                 arrayList.Sort();
                 if (this.comboBox_portSetting_Commport.Items.Contains(this.comboBox_portSetting_port2.SelectedItem))
                 {
