@@ -313,7 +313,7 @@ namespace DraraTec
             // focus.
             if (e.KeyCode == Keys.Escape)
             {
-                base.Close();
+                this.Close();
             }
         }
         private void FormPortOption_FormClosing(object sender, FormClosingEventArgs e)
